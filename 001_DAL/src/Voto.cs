@@ -15,12 +15,12 @@ namespace DAL {
         /// Builds a Voto with every non-nullable scalar set; the Empresa collection starts empty.
         /// </summary>
         public static Voto CreateVoto(int id, double pontuacao, global::System.DateTime data, string username) {
-            Voto Voto = new Voto();
-            Voto.Id = id;
-            Voto.Pontuacao = pontuacao;
-            Voto.Data = data;
-            Voto.Username = username;
-            return Voto;
+            Voto voto = new Voto();
+            voto.Id = id;
+            voto.Pontuacao = pontuacao;
+            voto.Data = data;
+            voto.Username = username;
+            return voto;
         }
         private int _Id;
 
